@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace ObservableCollection_ComboBox_WPF
+{
+    public partial class App : Application
+    {
+    }
+
+}
